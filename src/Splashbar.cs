@@ -20,7 +20,7 @@ public class Splashbar : MonoBehaviour
 		}
 		if (PlayerPrefs.GetInt ("firstLevelPref") == 0) {
 			PlayerPrefs.SetInt ("firstLevelComplete", 1);
-			PlayerPrefs.SetInt ("firstLevelPref", 0);
+			PlayerPrefs.SetInt ("firstLevelPref", 1);
 		}
 		// Invoke finds splash by its name, so renaming that method stops the menu loading.
 		Invoke ("splash", 3f);
